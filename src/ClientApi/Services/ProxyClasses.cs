@@ -1,5 +1,3 @@
-using EIDSS;
-using GalbeRia.Api.Client.Extensions;
 using Newtonsoft.Json;
 using Serilog;
 using System;
