@@ -10,7 +10,7 @@ namespace ProductQuery
 {
     /// <summary>
     /// Runs one job of BrinoRo against the product-data service and prints its result as indented
-    /// JSON.
+    /// JSON; WIRE_COLOR_CRITERIA may list the wire color criteria numbers, comma-separated.
     /// </summary>
     public static class Program
     {
@@ -24,7 +24,11 @@ namespace ProductQuery
                 return 1;
             }
 
-            var service = new BrinoRo(new ServiceSession { BaseURL = args[0], ApiKey = args[1], PageSize = int.Parse(args[2]) });
+            var service = new BrinoRo(new ServiceSession
+            {
+                BaseURL = args[0], ApiKey = args[1], PageSize = int.Parse(args[2]),
+                WireColorCriteriaNumbers = (Environment.GetEnvironmentVariable("WIRE_COLOR_CRITERIA") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries).ToList()
+            });
             object result;
             switch (args[3])
             {

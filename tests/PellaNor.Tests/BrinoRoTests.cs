@@ -34,9 +34,9 @@ namespace PellaNor.Tests
             return _app.DisposeAsync().AsTask();
         }
 
-        public BrinoRo Service(int pageSize = 500, string apiKey = ApiKey)
+        public BrinoRo Service(int pageSize = 500, string apiKey = ApiKey, List<string> wireColorCriteriaNumbers = null)
         {
-            return new BrinoRo(new ServiceSession { BaseURL = _app.Urls.First(), ApiKey = apiKey, PageSize = pageSize });
+            return new BrinoRo(new ServiceSession { BaseURL = _app.Urls.First(), ApiKey = apiKey, PageSize = pageSize, WireColorCriteriaNumbers = wireColorCriteriaNumbers ?? new List<string>() });
         }
     }
 
@@ -121,9 +121,13 @@ namespace PellaNor.Tests
         }
 
         [Fact]
-        public async Task Criteria_GroupedByNameWithTheFirstEntrysUnitAndNumber()
+        public async Task Criteria_GroupedByNameWithTheFirstEntrysUnitAndNumberAndWireColorBySessionNumbers()
         {
-            var criterias = (await Article("1001")).Criterias;
+            var product = (await _fixture.Service(wireColorCriteriaNumbers: new List<string> { "4", "2" }).GetProductsByArticleNumbers("4", new List<string> { "1001" })).Single();
+            var criterias = product.Criterias;
+
+            Assert.Equal(new[] { "20", "" }, product.WireColor);
+            Assert.Empty((await Article("1001")).WireColor);
 
             Assert.Equal(new[] { "Width", "Color" }, criterias.Keys);
             Assert.Equal("mm", criterias["Width"].Unit);

@@ -47,7 +47,8 @@ namespace ElneNex.Data
         public bool? IsRemanufact { get; set; }
         public bool? IsAccessory { get; set; }
         /// <summary>
-        /// Filled from criteria, but currently always an empty list when criteria exist.
+        /// Values of the criteria whose numbers ServiceSession.WireColorCriteriaNumbers lists; null
+        /// when the article has no criteria.
         /// </summary>
         public List<string>? WireColor { get; set; }
         public bool? IsMatCert { get; set; }
