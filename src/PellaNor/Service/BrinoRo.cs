@@ -19,7 +19,7 @@ namespace PellaNor.Service
         private readonly HttpClient _httpClient;
         private readonly TalvaRio _client;
         private int PageSize = 500;
-        private readonly List<string> _wireColorCriteriaNumbers;
+        private readonly HashSet<string> _wireColorCriteriaNumbers;
 
         /// <summary>
         /// PageSize from the session overrides the field default; a zero or negative value would
@@ -33,7 +33,7 @@ namespace PellaNor.Service
                 ApiKey = serviceSession.ApiKey
             };
             PageSize = serviceSession.PageSize;
-            _wireColorCriteriaNumbers = serviceSession.WireColorCriteriaNumbers;
+            _wireColorCriteriaNumbers = new HashSet<string>(serviceSession.WireColorCriteriaNumbers);
         }
 
         public async Task<string> Ping()
@@ -221,8 +221,8 @@ namespace PellaNor.Service
 
                     product = AddText(product, data);
 
-                    // This set is never filled, so WireColor always ends up an empty list.
-                    var criteriaMap = new HashSet<string>(_wireColorCriteriaNumbers);
+                    // WireColor holds the values of the criteria whose numbers the session lists.
+                    var criteriaMap = _wireColorCriteriaNumbers;
 
                     if (data.Criterias != null && data.Criterias.Any())
                     {
