@@ -1,5 +1,4 @@
 using ElneNex.Data;
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -55,7 +54,7 @@ namespace PellaNor.Service
             var response = await _client.QueryLanguagesAsync(queryRequest);
 
             // Each tuple is (Name, LangNo), in the order the service returns them.
-            return response.Result.Select(x => new { x.Name, x.LangNo }).Select(x => Tuple.Create(x.Name, x.LangNo)).ToList();
+            return response.Result.Select(x => Tuple.Create(x.Name, x.LangNo)).ToList();
         }
 
         /// <summary>
@@ -164,8 +163,6 @@ namespace PellaNor.Service
                 product.InternalState = Product.State.Correct;
                 try
                 {
-                    var serializedContent = JsonConvert.SerializeObject(data, Formatting.Indented);
-
                     // Missing timestamps fall back to the local current time, not to a marker
                     // value.
                     product.Created = data.CreatedAt.HasValue ? data.CreatedAt.Value.DateTime : DateTime.Now;
@@ -222,11 +219,9 @@ namespace PellaNor.Service
                     product = AddText(product, data);
 
                     // WireColor holds the values of the criteria whose numbers the session lists.
-                    var criteriaMap = _wireColorCriteriaNumbers;
-
                     if (data.Criterias != null && data.Criterias.Any())
                     {
-                        product.WireColor = data.Criterias.Where(x => criteriaMap.Contains(x.CriteriaNo)).Select(x => CritValue(x)).ToList();
+                        product.WireColor = data.Criterias.Where(x => _wireColorCriteriaNumbers.Contains(x.CriteriaNo)).Select(x => CritValue(x)).ToList();
                         product.Criterias = new Dictionary<string, CriteriaItem>();
                         // Criteria are grouped by name, and groups with an empty name are dropped;
                         // unit and number come from the first entry of each group.
