@@ -152,7 +152,7 @@ namespace PellaNor.Service
                 response = await _client.QueryProductsAsync(queryProducts);
 
                 // A null Result from the service would throw here and is not caught.
-                responseArticleList.AddRange(response.Result.ToList());
+                responseArticleList.AddRange(response.Result);
                 page++;
             }
 
@@ -178,7 +178,7 @@ namespace PellaNor.Service
                     product.ObjectId = data.ObjectId;
                     // Only the first country-specific entry supplies the package unit; otherwise
                     // it is empty.
-                    product.PackageUnit = data.CountrySpecArtData != null && data.CountrySpecArtData.ToList().Any() && data.CountrySpecArtData.First().QuantUnit.HasValue ? data.CountrySpecArtData.First().QuantUnit.ToString() ?? string.Empty : string.Empty;
+                    product.PackageUnit = data.CountrySpecArtData != null && data.CountrySpecArtData.Any() && data.CountrySpecArtData.First().QuantUnit.HasValue ? data.CountrySpecArtData.First().QuantUnit.ToString() : string.Empty;
                     product.IsRemanufact = data.IsRemanufact;
                     product.IsMatCert = data.IsMatCert;
                     product.New = data.ArtStatus == "I";
@@ -225,7 +225,7 @@ namespace PellaNor.Service
                         product.Criterias = new Dictionary<string, CriteriaItem>();
                         // Criteria are grouped by name, and groups with an empty name are dropped;
                         // unit and number come from the first entry of each group.
-                        foreach (var criEntry in data.Criterias.ToList().GroupBy(x => x.Name).ToList().Where(x => !string.IsNullOrEmpty(x.Key)))
+                        foreach (var criEntry in data.Criterias.GroupBy(x => x.Name).Where(x => !string.IsNullOrEmpty(x.Key)))
                         {
                             product.Criterias[criEntry.Key] = new CriteriaItem
                             {
