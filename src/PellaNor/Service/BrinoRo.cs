@@ -17,7 +17,7 @@ namespace PellaNor.Service
     {
         private readonly HttpClient _httpClient;
         private readonly TalvaRio _client;
-        private int PageSize = 500;
+        private int _pageSize = 500;
         private readonly HashSet<string> _wireColorCriteriaNumbers;
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace PellaNor.Service
             {
                 ApiKey = serviceSession.ApiKey
             };
-            PageSize = serviceSession.PageSize;
+            _pageSize = serviceSession.PageSize;
             _wireColorCriteriaNumbers = new HashSet<string>(serviceSession.WireColorCriteriaNumbers);
         }
 
@@ -135,7 +135,7 @@ namespace PellaNor.Service
         {
             var products = new List<Product>();
 
-            queryProducts.Top = PageSize;
+            queryProducts.Top = _pageSize;
             queryProducts.Skip = 0;
 
             var responseArticleList = new List<Article>();
@@ -147,7 +147,7 @@ namespace PellaNor.Service
             while (response.Result == null || response.Result.Any())
             {
                 // With PageSize 500, page 2 requests Skip 1000, Top 500.
-                queryProducts.Skip = page * PageSize;
+                queryProducts.Skip = page * _pageSize;
 
                 response = await _client.QueryProductsAsync(queryProducts);
 
