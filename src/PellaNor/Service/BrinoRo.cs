@@ -315,8 +315,8 @@ namespace PellaNor.Service
                                 textStrings[i] = textStrings[i] + "</ul>";
                             }
                         }
-                        // A "<ul>"-prefixed item was already closed above when it ends a run, so
-                        // this check can add a second "</ul>".
+                        // An item that opened a list now starts with "<ul>", so the check above
+                        // skipped it; its list is closed here when it also ends the run.
                         if (textStrings[i].StartsWith("<ul>"))
                         {
                             if (i == textStrings.Count - 1 || !textStrings[i + 1].StartsWith("<li>"))
