@@ -48,8 +48,6 @@ namespace ClientApi.Services
 
         public void Dispose()
         {
-            {
-            }
         }
     }
 
